@@ -663,9 +663,10 @@ namespace N3tShark
 					else
 					{
 						// When the TTL probe got no address, the last hop that did answer is
-						// pinged again, and the count of consecutive failures goes up. Five such
-						// failures in a row end the trace.
-						pngSendSend = pingSender2.Send(pingReplyHost.Address.ToString(), myRequest.timeout, buffer, new PingOptions(myRequest.timeToLiveMax, false));
+						// pinged again; before any hop has answered, the probe's own reply is
+						// written, as timed out. The count of consecutive failures goes up. Five
+						// such failures in a row end the trace.
+						pngSendSend = pingReplyHost != null ? pingSender2.Send(pingReplyHost.Address.ToString(), myRequest.timeout, buffer, new PingOptions(myRequest.timeToLiveMax, false)) : pngReply;
 						iErrCount++;
 					}
 
