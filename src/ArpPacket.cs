@@ -2,6 +2,9 @@ using System;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Threading;
+using PacketDotNet;
+using PacketDotNet.Utils;
 using SharpPcap;
 using SharpPcap.LibPcap;
 
@@ -78,14 +81,63 @@ namespace N3tShark
 		}
 
 		/// <summary>
-		/// Sends the request on a device and waits a few seconds for the reply.
+		/// Broadcasts the request on a device and waits a few seconds for the reply.
 		/// </summary>
 		private string Resolve(LibPcapLiveDevice dev, IPAddress ipLocal)
 		{
-			ARP arp = new ARP(dev);
-			arp.Timeout = new TimeSpan(0, 0, 3);
-			PhysicalAddress macRecipient = arp.Resolve(ipRecipient, ipLocal, dev.MacAddress);
-			return macRecipient == null ? "" : BitConverter.ToString(macRecipient.GetAddressBytes());
+			PacketDotNet.ArpPacket arpRequest = new PacketDotNet.ArpPacket(ArpOperation.Request, PhysicalAddress.Parse("00-00-00-00-00-00"), ipRecipient, dev.MacAddress, ipLocal);
+			PacketDotNet.ArpPacket arpReply = Exchange(dev, "arp and ether dst " + dev.MacAddress, arpRequest, EthernetType.Arp, new TimeSpan(0, 0, 3),
+				arp => arp.Operation == ArpOperation.Response && arp.SenderProtocolAddress.Equals(ipRecipient));
+			return arpReply == null ? "" : BitConverter.ToString(arpReply.SenderHardwareAddress.GetAddressBytes());
+		}
+
+		/// <summary>
+		/// Broadcasts an ARP or RARP packet on a device and returns the first packet read back
+		/// that isReply accepts; null when none came within the given time.
+		/// </summary>
+		/// <param name="dev">Device to send on</param>
+		/// <param name="sFilter">Capture filter for the replies</param>
+		/// <param name="arpRequest">Packet to send</param>
+		/// <param name="ethType">Type of the Ethernet frame</param>
+		/// <param name="tsTimeout">How long to wait for the reply</param>
+		/// <param name="isReply">Tells whether a packet read back is the reply</param>
+		internal static PacketDotNet.ArpPacket Exchange(LibPcapLiveDevice dev, string sFilter, PacketDotNet.ArpPacket arpRequest, EthernetType ethType, TimeSpan tsTimeout, Predicate<PacketDotNet.ArpPacket> isReply)
+		{
+			EthernetPacket ethRequest = new EthernetPacket(dev.MacAddress, PhysicalAddress.Parse("FF-FF-FF-FF-FF-FF"), ethType);
+			ethRequest.PayloadPacket = arpRequest;
+			// PacketDotNet sets the frame's type from its payload, so RARP's type is set after it.
+			ethRequest.Type = ethType;
+			dev.Open(DeviceModes.Promiscuous, 20);
+			try
+			{
+				dev.Filter = sFilter;
+				// Reads don't block, so that the wait ends in time when nothing comes back.
+				dev.NonBlockingMode = true;
+				dev.SendPacket(ethRequest);
+				DateTime dtEnd = DateTime.Now + tsTimeout;
+				while (DateTime.Now < dtEnd)
+				{
+					PacketCapture pcReply;
+					if (dev.GetNextPacket(out pcReply) != GetPacketStatus.PacketRead)
+					{
+						Thread.Sleep(10);
+						continue;
+					}
+					// PacketDotNet does not dissect RARP frames: the payload after the 14 bytes
+					// of the Ethernet header is read as an ARP packet.
+					RawCapture rawReply = pcReply.GetPacket();
+					PacketDotNet.ArpPacket arpReply = new PacketDotNet.ArpPacket(new ByteArraySegment(rawReply.Data, 14, rawReply.Data.Length - 14));
+					if (isReply(arpReply))
+					{
+						return arpReply;
+					}
+				}
+				return null;
+			}
+			finally
+			{
+				dev.Close();
+			}
 		}
 	}
 }

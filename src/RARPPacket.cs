@@ -4,8 +4,6 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using PacketDotNet;
-using PacketDotNet.Utils;
-using SharpPcap;
 using SharpPcap.LibPcap;
 
 namespace N3tShark
@@ -54,38 +52,12 @@ namespace N3tShark
 
 			PhysicalAddress macTarget = new PhysicalAddress(byteMAC);
 			PacketDotNet.ArpPacket arpRequest = new PacketDotNet.ArpPacket(ArpOperation.RequestReverse, macTarget, IPAddress.Any, dev.MacAddress, IPAddress.Any);
-			EthernetPacket ethRequest = new EthernetPacket(dev.MacAddress, PhysicalAddress.Parse("FF-FF-FF-FF-FF-FF"), EthernetType.ReverseArp);
-			ethRequest.PayloadPacket = arpRequest;
-			// PacketDotNet sets the frame's type from its payload, so RARP's type is set after it.
-			ethRequest.Type = EthernetType.ReverseArp;
-
-			dev.Open(DeviceModes.Promiscuous, 100);
-			try
+			PacketDotNet.ArpPacket arpReply = ArpPacket.Exchange(dev, "rarp", arpRequest, EthernetType.ReverseArp, tsTimeout,
+				arp => arp.Operation == ArpOperation.ReplyReverse && arp.TargetHardwareAddress.Equals(macTarget));
+			if (arpReply != null)
 			{
-				dev.Filter = "rarp";
-				dev.SendPacket(ethRequest);
-				DateTime dtEnd = DateTime.Now + tsTimeout;
-				while (DateTime.Now < dtEnd)
-				{
-					PacketCapture pcReply;
-					if (dev.GetNextPacket(out pcReply) != GetPacketStatus.PacketRead)
-					{
-						continue;
-					}
-					// PacketDotNet does not dissect RARP frames: the payload after the 14 bytes of
-					// the Ethernet header is read as an ARP packet.
-					RawCapture rawReply = pcReply.GetPacket();
-					PacketDotNet.ArpPacket arpReply = new PacketDotNet.ArpPacket(new ByteArraySegment(rawReply.Data, 14, rawReply.Data.Length - 14));
-					if (arpReply.Operation == ArpOperation.ReplyReverse && arpReply.TargetHardwareAddress.Equals(macTarget))
-					{
-						TargetIPAddress = arpReply.TargetProtocolAddress.GetAddressBytes();
-						return TargetIPAddress;
-					}
-				}
-			}
-			finally
-			{
-				dev.Close();
+				TargetIPAddress = arpReply.TargetProtocolAddress.GetAddressBytes();
+				return TargetIPAddress;
 			}
 			TimedOut = true;
 			return null;

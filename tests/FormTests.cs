@@ -1,13 +1,21 @@
 using System;
+using System.ComponentModel;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using N3tShark.Properties;
 using Xunit;
 using static N3tShark.Tests.FormAccess;
 
 namespace N3tShark.Tests
 {
 	[Collection("N3tShark")]
-	public class StartTests
+	public class StartAndLanguageTests
 	{
 		[Fact]
 		public void FormLoadsWithTheEnglishTexts()
@@ -16,6 +24,42 @@ namespace N3tShark.Tests
 			Assert.Equal("Ping", Get<TabPage>(frm, "tabPagPing").Text);
 			Assert.Equal("Rowan Tidewell", Get<Label>(frm, "TranslatorCopyrightlabel").Text);
 			Assert.Equal("Status:", Get<string>(frm, "GUIStatus"));
+		}
+
+		[Fact]
+		public void ChosenLanguageRelabelsTheFormAndIsLoadedAtTheNextStart()
+		{
+			string sSecond = Path.Combine(ConfigFolder.sPath, "n3tshark.Test.xml");
+			File.WriteAllText(sSecond, File.ReadAllText(Path.Combine(ConfigFolder.sPath, "n3tshark.English.xml"))
+				.Replace("name=\"English\"", "name=\"Test\"").Replace(">Ping<", ">Pong<").Replace(">Timed Out<", ">Expired<"));
+			try
+			{
+				frmN3tShark frm = Loaded();
+				ToolStripItemCollection tsicLanguages = Get<ToolStripMenuItem>(frm, "languageToolStripMenuItem").DropDownItems;
+				Assert.Equal(new[] { "English", "Test" }, tsicLanguages.Cast<ToolStripMenuItem>().Select(tsmi => tsmi.Text));
+				tsicLanguages[1].PerformClick();
+				Assert.Equal("Pong", Get<TabPage>(frm, "tabPagPing").Text);
+				Assert.Equal("Expired", Get<string>(frm, "GUITimedOut"));
+				Assert.True(((ToolStripMenuItem)tsicLanguages[1]).Checked && !((ToolStripMenuItem)tsicLanguages[0]).Checked);
+				Call(frm, "frmN3tShark_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+
+				Assert.Equal("Pong", Get<TabPage>(Loaded(), "tabPagPing").Text);
+			}
+			finally
+			{
+				File.Delete(sSecond);
+				File.Delete(Path.Combine(ConfigFolder.sPath, "n3tshark.settings"));
+			}
+		}
+
+		[Fact]
+		public void CreditsShowProductAndVersion()
+		{
+			frmN3tShark frm = Loaded();
+			TabControl tabMain = Get<TabControl>(frm, "tabMain");
+			tabMain.SelectedTab = tabMain.TabPages["tabPagCredits"];
+			Call(frm, "tabMain_SelectedIndexChanged", null, EventArgs.Empty);
+			Assert.StartsWith("N3tShark v. 1.0.0 developed by Rowan Tidewell.\nThanks", Get<Label>(frm, "lblDsrCredits").Text);
 		}
 	}
 }
