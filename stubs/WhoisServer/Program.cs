@@ -28,10 +28,11 @@ namespace WhoisServer
 					string sAnswer = "No match for \"" + sQuery.ToUpper() + "\".\n";
 					foreach (string sRecord in sRecords)
 					{
-						// A record's first line is the name that it answers for.
-						if (sRecord.Split('\n')[0].Trim().Equals(sQuery, StringComparison.OrdinalIgnoreCase))
+						// A record's first line is the name that it answers for; the lines below it are the answer.
+						string[] sLines = sRecord.Trim('\n').Split(new char[] { '\n' }, 2);
+						if (sLines.Length == 2 && sLines[0].Trim().Equals(sQuery, StringComparison.OrdinalIgnoreCase))
 						{
-							sAnswer = sRecord.Trim('\n') + "\n";
+							sAnswer = sLines[1] + "\n";
 						}
 					}
 					byte[] byteAnswer = Encoding.UTF8.GetBytes(sAnswer);
