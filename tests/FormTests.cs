@@ -62,4 +62,16 @@ namespace N3tShark.Tests
 			Assert.StartsWith("N3tShark v. 1.0.0 developed by Rowan Tidewell.\nThanks", Get<Label>(frm, "lblDsrCredits").Text);
 		}
 	}
+
+	public class BytesFormatterTests
+	{
+		[Fact]
+		public void RowsShowOffsetHexAndPrintableBytesTheLastOnePadded()
+		{
+			Assert.Equal("0000  4E 33 74 53 68 61 72 6B 7E 09 7F 30 31 32 33 34  N3tShark~..01234\n"
+				+ "0010  35 36 37 38 39                                   56789\n",
+				new BytesFormatter(Encoding.ASCII.GetBytes("N3tShark~\t\u007F0123456789")).ToFormattedString().Replace(Environment.NewLine, "\n"));
+			Assert.Equal("", new BytesFormatter(new byte[0]).ToFormattedString());
+		}
+	}
 }
