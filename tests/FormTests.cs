@@ -1,14 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
-using N3tShark.Properties;
 using Xunit;
 using static N3tShark.Tests.FormAccess;
 
