@@ -445,7 +445,7 @@ namespace N3tShark
 			try
 			{
 				lnkLblMySite.LinkVisited = true;
-				System.Diagnostics.Process.Start("http://www.rowan-tidewell.example");
+				StartBrowser("http://www.rowan-tidewell.example");
 			}
 			catch(Exception exc)
 			{
@@ -463,7 +463,7 @@ namespace N3tShark
 			try
 			{
 				lnkLblOfficialSite.LinkVisited = true;
-				System.Diagnostics.Process.Start("http://www.sourceforge.net/projects/n3tshark/");
+				StartBrowser("http://www.sourceforge.net/projects/n3tshark/");
 			}
 			catch(Exception exc)
 			{
@@ -1077,9 +1077,8 @@ namespace N3tShark
 				{
 					if (obj["MACAddress"] != null)
 					{
-						// Every IP-enabled adapter's MAC is appended with no separator, so a host
-						// with two adapters gives two addresses run together.
-						sMAC += obj["MacAddress"].ToString();
+						// Every IP-enabled adapter's MAC is appended, the addresses separated by one space.
+						sMAC += (sMAC == "" ? "" : " ") + obj["MacAddress"].ToString();
 					}
 				}
 			}
@@ -1125,13 +1124,29 @@ namespace N3tShark
 		{
 			try
 			{
-				Process.Start(URL);
+				StartBrowser(URL);
 			}
 			catch (Exception exc)
 			{
 				MessageBox.Show(GUIErrOpeningURL + URL + "\n" + exc.Message);
 			}
 			
+		}
+		
+		/// <summary>
+		/// Start the web browser on a specific URL: through xdg-open on Unix, where Mono opens no URL itself
+		/// </summary>
+		/// <param name="sURL">URL that we want to visit</param>
+		void StartBrowser(string sURL)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				Process.Start("xdg-open", sURL);
+			}
+			else
+			{
+				Process.Start(sURL);
+			}
 		}
 		
 		/// <summary>

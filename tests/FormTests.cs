@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static N3tShark.Tests.FormAccess;
@@ -54,6 +55,28 @@ namespace N3tShark.Tests
 			tabMain.SelectedTab = tabMain.TabPages["tabPagCredits"];
 			Call(frm, "tabMain_SelectedIndexChanged", null, EventArgs.Empty);
 			Assert.StartsWith("N3tShark v. 1.0.0 developed by Rowan Tidewell.\nThanks", Get<Label>(frm, "lblDsrCredits").Text);
+		}
+
+		[Fact]
+		public void ReportABugHandsTheTrackerAddressToTheBrowser()
+		{
+			string sScript = Path.GetTempFileName(), sOpened = sScript + ".url";
+			File.WriteAllText(sScript, "printf %s \"$1\" > " + sOpened);
+			Environment.SetEnvironmentVariable("BROWSER", "sh " + sScript);
+			try
+			{
+				Call(Loaded(), "menuItemReportABug_Click", null, EventArgs.Empty);
+				for (int i = 0; i < 100 && !(File.Exists(sOpened) && new FileInfo(sOpened).Length > 0); i++)
+				{
+					Thread.Sleep(100);
+				}
+				Assert.Equal("http://sourceforge.net/tracker/?func=add&group_id=163335&atid=827335", File.ReadAllText(sOpened));
+			}
+			finally
+			{
+				File.Delete(sScript);
+				File.Delete(sOpened);
+			}
 		}
 	}
 

@@ -126,7 +126,10 @@ namespace N3tShark.Tests
 			frmN3tShark frm = Loaded();
 			Get<TextBox>(frm, "txtIPAddressMACSearch").Text = Env("APP_IP");
 			Call(frm, "MACSearchUsingRemoteDesktopConnection");
-			Assert.Contains(Env("APP_MAC").ToUpper(), Get<TextBox>(frm, "txtResultMACSearch").Text);
+			string[] sMACs = Get<TextBox>(frm, "txtResultMACSearch").Text.Split(' ');
+			Assert.Equal(2, sMACs.Length);
+			Assert.All(sMACs, sMAC => Assert.Matches("^([0-9A-F]{2}:){5}[0-9A-F]{2}$", sMAC));
+			Assert.Contains(Env("APP_MAC").ToUpper(), sMACs);
 		}
 
 		[Fact]
