@@ -137,47 +137,54 @@ namespace N3tShark
 					{
 						IpHst = IPAddress.Parse(strIpHst);
 						Ping pingSender = new Ping();
-						byte[] buffer = GenerateBytes(chkRandomBytesPing.Checked, 32);
-						// TTL 128 with fragmentation allowed. The 32-byte payload is fixed here
-						// and does not follow the traceroute size setting.
-						PingReply pngReply = pingSender.Send(IpHst, (int)nudTimeOutPing.Value, buffer, new PingOptions(128, false));
-						string responseReceived = "";
-						
-						if (pngReply != null && pngReply.Address != null)
+						try
 						{
-							// A reverse lookup of the target is done for each reply, which adds
-							// DNS time on the worker thread.
-							responseReceived = GUIReplyFrom + pngReply.Address.ToString() + " [ " + Dns.GetHostEntry(IpHst).HostName + " ]";
-							responseReceived += GUIin + pngReply.RoundtripTime + GUIms;
-							responseReceived += Environment.NewLine;
-							if (chkVerbose.Checked)
+							byte[] buffer = GenerateBytes(chkRandomBytesPing.Checked, 32);
+							// TTL 128 with fragmentation allowed. The 32-byte payload is fixed here
+							// and does not follow the traceroute size setting.
+							PingReply pngReply = pingSender.Send(IpHst, (int)nudTimeOutPing.Value, buffer, new PingOptions(128, false));
+							string responseReceived = "";
+						
+							if (pngReply != null && pngReply.Address != null)
 							{
-								BytesFormatter bf = new BytesFormatter(pngReply.Buffer);
-								responseReceived += bf.ToFormattedString();
-							}
-							if (pngReply.Options != null)
-							{
-								responseReceived += GUIdontfragment + pngReply.Options.DontFragment.ToString() + " TTL: " + pngReply.Options.Ttl.ToString();
+								// A reverse lookup of the target is done for each reply, which adds
+								// DNS time on the worker thread.
+								responseReceived = GUIReplyFrom + pngReply.Address.ToString() + " [ " + GetHostEntryOrAddress(IpHst).HostName + " ]";
+								responseReceived += GUIin + pngReply.RoundtripTime + GUIms;
+								responseReceived += Environment.NewLine;
+								if (chkVerbose.Checked)
+								{
+									BytesFormatter bf = new BytesFormatter(pngReply.Buffer);
+									responseReceived += bf.ToFormattedString();
+								}
+								if (pngReply.Options != null)
+								{
+									responseReceived += GUIdontfragment + pngReply.Options.DontFragment.ToString() + " TTL: " + pngReply.Options.Ttl.ToString();
+									responseReceived += Environment.NewLine;
+								}
+								responseReceived += GUIStatus + pngReply.Status.ToString();
 								responseReceived += Environment.NewLine;
 							}
-							responseReceived += GUIStatus + pngReply.Status.ToString();
-							responseReceived += Environment.NewLine;
-						}
 						
-						// The log may only be changed on the UI thread, so worker threads marshal
-						// the text through Invoke. Invoke blocks this thread until the UI thread
-						// has appended the text.
-						if(this.InvokeRequired)
-						{
-							UpdateTextBoxDelegate wppd = new UpdateTextBoxDelegate(WritePingResponse);
-							object[] args = {responseReceived};
-							this.Invoke(wppd, args);
+							// The log may only be changed on the UI thread, so worker threads marshal
+							// the text through Invoke. Invoke blocks this thread until the UI thread
+							// has appended the text.
+							if(this.InvokeRequired)
+							{
+								UpdateTextBoxDelegate wppd = new UpdateTextBoxDelegate(WritePingResponse);
+								object[] args = {responseReceived};
+								this.Invoke(wppd, args);
+							}
+							else
+							{
+								// On this direct path no extra newline is added, unlike
+								// WritePingResponse.
+								rchPing.Text += responseReceived;
+							}
 						}
-						else
+						catch(SocketException soe)
 						{
-							// On this direct path no extra newline is added, unlike
-							// WritePingResponse.
-							rchPing.Text += responseReceived;
+							MessageBox.Show(GUIErrSocket + soe.Message);
 						}
 						
 					}
@@ -210,7 +217,7 @@ namespace N3tShark
 							
 							if (pngReply != null && pngReply.Address != null)
 							{
-								responseReceived = GUIReplyFrom + pngReply.Address.ToString() + " [ " + Dns.GetHostEntry(IpHst).HostName + " ]";
+								responseReceived = GUIReplyFrom + pngReply.Address.ToString() + " [ " + GetHostEntryOrAddress(IpHst).HostName + " ]";
 								responseReceived += GUIin + pngReply.RoundtripTime + GUIms;
 								responseReceived += Environment.NewLine;
 								if (chkVerbose.Checked)
@@ -393,8 +400,7 @@ namespace N3tShark
 			string sNICList = "";
 			
 			// Each adapter becomes one block of "label\tvalue" lines, followed by a blank line.
-			// Properties that may be null are written as the Unknown text. Availability, Caption,
-			// Description, Name and ProductName are written without a null check.
+			// Properties that may be null are written as the Unknown text.
 			ManagementObjectSearcher moNICSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_NetworkAdapter");
 			foreach (ManagementObject mObject in moNICSearcher.Get())
 			{
@@ -402,9 +408,9 @@ namespace N3tShark
 					sNICList += GUIAdaptType + "\t" + mObject["AdapterType"].ToString() + Environment.NewLine;
 				else
 					sNICList += GUIAdaptType + "\t" + GUIUnknown + Environment.NewLine;
-				sNICList += GUIAvailability + "\t" + mObject["Availability"].ToString() + Environment.NewLine;
-				sNICList += GUICaption + "\t" + mObject["Caption"].ToString() + Environment.NewLine;
-				sNICList += GUIDescr + "\t" + mObject["Description"].ToString() + Environment.NewLine;
+				sNICList += GUIAvailability + "\t" + (mObject["Availability"] ?? GUIUnknown).ToString() + Environment.NewLine;
+				sNICList += GUICaption + "\t" + (mObject["Caption"] ?? GUIUnknown).ToString() + Environment.NewLine;
+				sNICList += GUIDescr + "\t" + (mObject["Description"] ?? GUIUnknown).ToString() + Environment.NewLine;
 				if (mObject["MACAddress"] != null)
 					sNICList += GUIMacAddr + "\t" + mObject["MACAddress"].ToString() + Environment.NewLine;
 				else
@@ -421,8 +427,8 @@ namespace N3tShark
 					sNICList += GUIMaxSpeed + "\t" + mObject["MaxSpeed"].ToString() + Environment.NewLine;
 				else
 					sNICList += GUIMaxSpeed + "\t" + GUIUnknown + Environment.NewLine;
-				sNICList += GUIName + "\t" + mObject["Name"].ToString() + Environment.NewLine;
-				sNICList += GUIProductName + "\t" + mObject["ProductName"].ToString() + Environment.NewLine;
+				sNICList += GUIName + "\t" + (mObject["Name"] ?? GUIUnknown).ToString() + Environment.NewLine;
+				sNICList += GUIProductName + "\t" + (mObject["ProductName"] ?? GUIUnknown).ToString() + Environment.NewLine;
 				if (mObject["Status"] != null)
 					sNICList += GUIStatus + "\t" + mObject["Status"].ToString() + Environment.NewLine;
 				else
@@ -489,8 +495,14 @@ namespace N3tShark
 					if (IPAddress.TryParse(strIpHst, out IpHst))
 					{
 						IpHst = IPAddress.Parse(strIpHst);
-						
-						Trace(new ToolsCommandRequest(txtHostIPAddressTraceroute.Text, "a", CommandType.tracert, 4,(int)nudSize.Value, 1000, (int)nudTimeOutTraceroute.Value, (int)nudMaxHops.Value));
+						try
+						{
+							Trace(new ToolsCommandRequest(IpHst.ToString(), "a", CommandType.tracert, 4,(int)nudSize.Value, 1000, (int)nudTimeOutTraceroute.Value, (int)nudMaxHops.Value));
+						}
+						catch(SocketException soe)
+						{
+							MessageBox.Show(GUIErrSocket + soe.Message);
+						}
 				
 					}
 					else
@@ -618,7 +630,7 @@ namespace N3tShark
 		{
 			// The header and the exit test both use only the first resolved address of the target.
 			// A host with several addresses may never compare equal on a different one.
-			IPHostEntry hostTraceroute = Dns.GetHostEntry(myRequest.host);
+			IPHostEntry hostTraceroute = GetHostEntryOrAddress(IPAddress.Parse(myRequest.host));
 			UpdateTraceroutePrompt(GUITrcRouteTo + hostTraceroute.HostName + " [" + hostTraceroute.AddressList[0] + "]" + GUIwith + myRequest.weightPacket.ToString() + GUIbytes);
 			UpdateTraceroutePrompt(Environment.NewLine);
 			// Resolving the loopback address gives the loop a starting "current hop" that is never
@@ -722,6 +734,8 @@ namespace N3tShark
 					}
 				}
 				UpdateTraceroutePrompt(sTrace);
+				pingSender.Dispose();
+				pingSender2.Dispose();
 				ittl++;
 			}
 
@@ -796,6 +810,26 @@ namespace N3tShark
 				}
 			}
 			return buffer;
+		}
+
+		/// <summary>
+		/// Resolves an address back to its host entry. An address without a reverse DNS entry
+		/// gives an entry that holds only that address, also as its name.
+		/// </summary>
+		/// <param name="ipAddr">Address to resolve</param>
+		private IPHostEntry GetHostEntryOrAddress(IPAddress ipAddr)
+		{
+			try
+			{
+				return Dns.GetHostEntry(ipAddr);
+			}
+			catch (SocketException)
+			{
+				IPHostEntry ipheAddr = new IPHostEntry();
+				ipheAddr.HostName = ipAddr.ToString();
+				ipheAddr.AddressList = new IPAddress[] {ipAddr};
+				return ipheAddr;
+			}
 		}
 		#endregion
 
@@ -1058,7 +1092,7 @@ namespace N3tShark
 		/// <param name="sPassword">Password to authenticate in remote machine</param>
 		private string SearchMACUsingRemoteDesktopConnection(IPAddress ipRecipient, string sDomain, string sUsername, string sPassword)
 		{
-			string hostname = Dns.GetHostEntry(ipRecipient).HostName;
+			string hostname = GetHostEntryOrAddress(ipRecipient).HostName;
 			ObjectQuery query = new ObjectQuery("Select MacAddress from Win32_NetworkAdapterConfiguration where IPEnabled=TRUE");
 			ConnectionOptions conn = new ConnectionOptions();
 			conn.Username = sDomain + "\\" + sUsername;
@@ -1068,8 +1102,8 @@ namespace N3tShark
 
 			try
 			{
-				// The scope uses the reverse-resolved hostname, not the IP, so the target needs a
-				// working reverse DNS entry.
+				// The scope uses the reverse-resolved hostname, or the IP where the target has no
+				// reverse DNS entry.
 				ManagementScope scope = new ManagementScope("\\\\" + hostname + "\\root\\cimv2", conn);
 				ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
 				ManagementObjectCollection mgmntObjCol = searcher.Get();
@@ -1230,13 +1264,13 @@ namespace N3tShark
 		{
 			if (txtMACInfoMACAddress.Text != "")
 			{
-				string sMAC = txtMACInfoMACAddress.Text;
+				string sMAC = txtMACInfoMACAddress.Text.Trim();
 				// Both "-" and ":" separators are removed first. For example, "00-1A-2B-3C-4D-5E"
 				// becomes "001A2B3C4D5E".
 				sMAC = sMAC.Replace("-", "");
 				sMAC = sMAC.Replace(":", "");
-				// Requires twelve hex digits, read as six pairs.
-				Regex r = new Regex("([0-9a-fA-F][0-9a-fA-F]){5}([0-9a-fA-F][0-9a-fA-F])", RegexOptions.IgnoreCase);
+				// Requires exactly twelve hex digits, read as six pairs.
+				Regex r = new Regex("^([0-9a-fA-F][0-9a-fA-F]){5}([0-9a-fA-F][0-9a-fA-F])$", RegexOptions.IgnoreCase);
 				Match m = r.Match(sMAC);
 				if (m.Success)
 				{
@@ -1291,10 +1325,10 @@ namespace N3tShark
 		{
 			if (txtMACWakeOnLanMACAddress.Text != "")
 			{
-				string sMAC = txtMACWakeOnLanMACAddress.Text;
+				string sMAC = txtMACWakeOnLanMACAddress.Text.Trim();
 				sMAC = sMAC.Replace("-", "");
 				sMAC = sMAC.Replace(":", "");
-				Regex r = new Regex("([0-9a-fA-F][0-9a-fA-F]){5}([0-9a-fA-F][0-9a-fA-F])", RegexOptions.IgnoreCase);
+				Regex r = new Regex("^([0-9a-fA-F][0-9a-fA-F]){5}([0-9a-fA-F][0-9a-fA-F])$", RegexOptions.IgnoreCase);
 				Match m = r.Match(sMAC);
 				if (m.Success)
 				{
@@ -1308,8 +1342,15 @@ namespace N3tShark
 					}
 					// The packet is handed off, and success is reported as soon as the send
 					// returns. No answer from the target machine is expected or checked.
-					WakeOnLan.WakeUp(byteMAC);
-					MessageBox.Show(GUIWOLANpacketsent, GUISuccess, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					try
+					{
+						WakeOnLan.WakeUp(byteMAC);
+						MessageBox.Show(GUIWOLANpacketsent, GUISuccess, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					}
+					catch(SocketException soe)
+					{
+						MessageBox.Show(GUIErrSocket + soe.Message, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					}
 				}
 				else
 				{
@@ -1345,8 +1386,8 @@ namespace N3tShark
 					{
 						IpAddrRecipient = IPAddress.Parse(strIpAddrRecipient);
 						// The IP is resolved back to a hostname, and whois is queried by that
-						// name.
-						IPHostEntry hostent = Dns.GetHostByAddress(IpAddrRecipient);
+						// name, or by the IP itself where it has none.
+						IPHostEntry hostent = GetHostEntryOrAddress(IpAddrRecipient);
 
 						Whois w = new Whois();
 						// The result arrives through the LookupComplete event, which may fire on
@@ -1455,10 +1496,10 @@ namespace N3tShark
 		{
 			if (txtIPSearchMACAddress.Text != "")
 			{
-				string sMAC = txtIPSearchMACAddress.Text;
+				string sMAC = txtIPSearchMACAddress.Text.Trim();
 				sMAC = sMAC.Replace("-", "");
 				sMAC = sMAC.Replace(":", "");
-				Regex r = new Regex("([0-9a-fA-F][0-9a-fA-F]){5}([0-9a-fA-F][0-9a-fA-F])", RegexOptions.IgnoreCase);
+				Regex r = new Regex("^([0-9a-fA-F][0-9a-fA-F]){5}([0-9a-fA-F][0-9a-fA-F])$", RegexOptions.IgnoreCase);
 				Match m = r.Match(sMAC);
 				if (m.Success)
 				{

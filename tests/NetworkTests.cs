@@ -30,6 +30,11 @@ namespace N3tShark.Tests
 			string sRow = " 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F 0F  ................\n";
 			Assert.Contains("0000 " + sRow + "0010 " + sRow, sLog);
 			Assert.Contains("Status:Success", sLog);
+
+			Get<TextBox>(frm, "txtIPHost").Text = Env("UNNAMED_IP");
+			Get<RichTextBox>(frm, "rchPing").Text = "";
+			Call(frm, "Ping");
+			Assert.StartsWith("Reply from " + Env("UNNAMED_IP") + " [ " + Env("UNNAMED_IP") + " ] in ", Get<RichTextBox>(frm, "rchPing").Text);
 		}
 
 		[Fact]
@@ -59,6 +64,11 @@ namespace N3tShark.Tests
 			Get<TextBox>(frm, "txtHostIPAddressTraceroute").Text = "127.0.0.1";
 			Call(frm, "Traceroute");
 			Assert.Equal(new[] { "Tracing route to localhost [127.0.0.1] with 32 bytes:", "", "", "", "Trace complete", "" }, Get<RichTextBox>(frm, "rchTraceroute").Lines);
+
+			Get<TextBox>(frm, "txtHostIPAddressTraceroute").Text = " " + Env("UNNAMED_IP");
+			Get<RichTextBox>(frm, "rchTraceroute").Text = "";
+			Call(frm, "Traceroute");
+			Assert.Equal("Tracing route to UNNAMED [UNNAMED] with 32 bytes:".Replace("UNNAMED", Env("UNNAMED_IP")), Get<RichTextBox>(frm, "rchTraceroute").Lines[0]);
 		}
 
 		[Fact]
@@ -126,10 +136,16 @@ namespace N3tShark.Tests
 			frmN3tShark frm = Loaded();
 			Get<TextBox>(frm, "txtIPAddressMACSearch").Text = Env("APP_IP");
 			Call(frm, "MACSearchUsingRemoteDesktopConnection");
-			string[] sMACs = Get<TextBox>(frm, "txtResultMACSearch").Text.Split(' ');
+			string sResult = Get<TextBox>(frm, "txtResultMACSearch").Text;
+			string[] sMACs = sResult.Split(' ');
 			Assert.Equal(2, sMACs.Length);
 			Assert.All(sMACs, sMAC => Assert.Matches("^([0-9A-F]{2}:){5}[0-9A-F]{2}$", sMAC));
 			Assert.Contains(Env("APP_MAC").ToUpper(), sMACs);
+
+			Get<TextBox>(frm, "txtIPAddressMACSearch").Text = Env("UNNAMED_IP");
+			Get<TextBox>(frm, "txtResultMACSearch").Text = "";
+			Call(frm, "MACSearchUsingRemoteDesktopConnection");
+			Assert.Equal(sResult, Get<TextBox>(frm, "txtResultMACSearch").Text);
 		}
 
 		[Fact]
@@ -144,6 +160,10 @@ namespace N3tShark.Tests
 			Get<TextBox>(frm, "txtMACInfoMACAddress").Text = "020000123456";
 			Call(frm, "GetMACInformation");
 			Assert.Equal("The prefix 02-00-00 is not listed in the OUI registry.", txtMACInfoInformation.Text);
+
+			Get<TextBox>(frm, "txtMACInfoMACAddress").Text = " 04:00:00:12:34:56";
+			Call(frm, "GetMACInformation");
+			Assert.Equal("The prefix 04-00-00 is not listed in the OUI registry.", txtMACInfoInformation.Text);
 		}
 
 		[Fact]
@@ -172,17 +192,25 @@ namespace N3tShark.Tests
 			tcpListener.Start();
 			Task tskAnswer = Task.Run(() =>
 			{
-				using (TcpClient tcpClient = tcpListener.AcceptTcpClient())
+				for (int i = 0; i < 2; i++)
 				{
-					NetworkStream nsClient = tcpClient.GetStream();
-					byte[] byteAnswer = Encoding.ASCII.GetBytes("Record of " + new StreamReader(nsClient).ReadLine() + "\n");
-					nsClient.Write(byteAnswer, 0, byteAnswer.Length);
+					using (TcpClient tcpClient = tcpListener.AcceptTcpClient())
+					{
+						NetworkStream nsClient = tcpClient.GetStream();
+						byte[] byteAnswer = Encoding.ASCII.GetBytes("Record of " + new StreamReader(nsClient).ReadLine() + "\n");
+						nsClient.Write(byteAnswer, 0, byteAnswer.Length);
+					}
 				}
 			});
 			Call(frm, "IPInfoWhois");
+			Assert.Equal("Whois Server: 127.0.0.1\nRecord of peer\n", Get<RichTextBox>(frm, "rchIPInfoWhoisResult").Text);
+
+			Get<RadioButton>(frm, "radIPInfoIPAddress").Checked = true;
+			Get<TextBox>(frm, "txtIPInfoIPAddress").Text = Env("UNNAMED_IP");
+			Call(frm, "IPInfoWhois");
 			tskAnswer.Wait();
 			tcpListener.Stop();
-			Assert.Equal("Whois Server: 127.0.0.1\nRecord of peer\n", Get<RichTextBox>(frm, "rchIPInfoWhoisResult").Text);
+			Assert.Equal("Whois Server: 127.0.0.1\nRecord of " + Env("UNNAMED_IP") + "\n", Get<RichTextBox>(frm, "rchIPInfoWhoisResult").Text);
 
 			Call(frm, "IPInfoWhois");
 			Assert.Equal("Whois Server: 127.0.0.1\nConnection refused", Get<RichTextBox>(frm, "rchIPInfoWhoisResult").Text);
@@ -193,6 +221,11 @@ namespace N3tShark.Tests
 		{
 			frmN3tShark frm = Loaded();
 			Get<TextBox>(frm, "txtIPSearchMACAddress").Text = Env("RARP_MAC");
+			Call(frm, "IPSearchRARP");
+			Assert.Equal(Env("RARP_IP"), Get<TextBox>(frm, "txtIPSearchResult").Text);
+
+			Get<TextBox>(frm, "txtIPSearchResult").Text = "";
+			Get<TextBox>(frm, "txtIPSearchMACAddress").Text = " " + Env("RARP_MAC");
 			Call(frm, "IPSearchRARP");
 			Assert.Equal(Env("RARP_IP"), Get<TextBox>(frm, "txtIPSearchResult").Text);
 		}

@@ -2,8 +2,9 @@
 # The README's test command: builds, makes the test network and runs the tests inside it.
 # Namespace app (where the tests run) shares link 10.200.1.0/24 with namespace peer, where
 # Debian's rarpd answers from an ethers file of its own; a second link reaches the peer's far
-# address 10.200.3.2 through namespace router, so that a trace passes one router. Nothing
-# leaves these namespaces; they are removed again when the tests end.
+# address 10.200.3.2 through namespace router, so that a trace passes one router. App's address
+# 10.200.2.1 on that link has no name. Nothing leaves these namespaces; they are removed again
+# when the tests end.
 set -eu
 cd "$(dirname "$0")/.."
 export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
@@ -42,6 +43,6 @@ ip netns exec peer rarpd -d -e p0 >/dev/null 2>&1 &
 sleep 1
 
 ip netns exec app env MONO_IOMAP=all \
-	APP_IP=10.200.1.1 APP_MAC=02:00:00:00:01:01 PEER_IP=10.200.1.2 PEER_MAC=02-00-00-00-01-02 FAR_IP=10.200.3.2 \
+	APP_IP=10.200.1.1 APP_MAC=02:00:00:00:01:01 UNNAMED_IP=10.200.2.1 PEER_IP=10.200.1.2 PEER_MAC=02-00-00-00-01-02 FAR_IP=10.200.3.2 \
 	RARP_MAC=02:00:00:00:01:99 RARP_IP=10.200.1.99 \
 	xvfb-run -a dotnet test tests/N3tShark.Tests.csproj --no-build "$@"
