@@ -135,7 +135,6 @@ namespace N3tShark
 
 					if (IPAddress.TryParse(strIpHst, out IpHst))
 					{
-						IpHst = IPAddress.Parse(strIpHst);
 						Ping pingSender = new Ping();
 						try
 						{
@@ -376,8 +375,7 @@ namespace N3tShark
 		/// </summary>
 		private void RefreshNICList()
 		{
-			string sNICList;
-			sNICList = GetNICList();
+			string sNICList = GetNICList();
 			
 			// An empty string means WMI returned no adapters, so the localized "no NICs" text is
 			// shown instead.
@@ -494,7 +492,6 @@ namespace N3tShark
 
 					if (IPAddress.TryParse(strIpHst, out IpHst))
 					{
-						IpHst = IPAddress.Parse(strIpHst);
 						try
 						{
 							Trace(new ToolsCommandRequest(IpHst.ToString(), "a", CommandType.tracert, 4,(int)nudSize.Value, 1000, (int)nudTimeOutTraceroute.Value, (int)nudMaxHops.Value));
@@ -729,8 +726,7 @@ namespace N3tShark
 					if (chkVerboseTraceroute.Checked)
 					{
 						BytesFormatter bf = new BytesFormatter(pngSendSend.Buffer);
-						string bfFormatted = bf.ToFormattedString();
-						UpdateTraceroutePrompt(bfFormatted);
+						UpdateTraceroutePrompt(bf.ToFormattedString());
 					}
 				}
 				UpdateTraceroutePrompt(sTrace);
@@ -791,7 +787,7 @@ namespace N3tShark
 		{
 			if (iLength < 0)
 			{
-				iLength = (-1) * iLength;
+				iLength = -iLength;
 			}
 
 			byte[] buffer = new byte[iLength];
@@ -805,8 +801,7 @@ namespace N3tShark
 			{
 				for (int i = 0; i < iLength; i++)
 				{
-					// The literal is parsed as decimal, so every byte is 15.
-					buffer[i] = byte.Parse("15");
+					buffer[i] = 15;
 				}
 			}
 			return buffer;
@@ -977,7 +972,6 @@ namespace N3tShark
 
 					if (IPAddress.TryParse(strIpAddrRecipient, out IpAddrRecipient))
 					{
-						IpAddrRecipient = IPAddress.Parse(strIpAddrRecipient);
 						// ARP is sent from the first address of the local host. On a machine with
 						// several adapters this picks whichever address DNS lists first.
 						IPHostEntry IpHstEntSender = Dns.GetHostByName(Dns.GetHostName());
@@ -1040,7 +1034,6 @@ namespace N3tShark
 
 					if (IPAddress.TryParse(strIpAddrRecipient, out IpAddrRecipient))
 					{
-						IpAddrRecipient = IPAddress.Parse(strIpAddrRecipient);
 						UpdateMACSearchResult(SearchMACUsingRemoteDesktopConnection(IpAddrRecipient, txtMACSearchDomain.Text, txtMACSearchUsername.Text, txtMACSearchPassword.Text));
 					}
 					else
@@ -1276,14 +1269,12 @@ namespace N3tShark
 				{
 					byte[] byteMAC = new byte[6];
 					char[] cMAC = sMAC.ToCharArray();
-					string sByte;
 					int j = 0;
 					// Each pair of characters becomes one byte. For example, "001A2B3C4D5E" gives
 					// 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E.
 					for (int i = 0; i < 6; i++)
 					{
-						sByte = cMAC[j].ToString() + cMAC[j + 1].ToString();
-						byteMAC[i] = byte.Parse(sByte, System.Globalization.NumberStyles.AllowHexSpecifier);						
+						byteMAC[i] = byte.Parse(cMAC[j].ToString() + cMAC[j + 1].ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
 						j += 2;
 					}
 					MACAddressAnalyzer ma = new MACAddressAnalyzer(byteMAC);
@@ -1384,7 +1375,6 @@ namespace N3tShark
 
 					if (IPAddress.TryParse(strIpAddrRecipient, out IpAddrRecipient))
 					{
-						IpAddrRecipient = IPAddress.Parse(strIpAddrRecipient);
 						// The IP is resolved back to a hostname, and whois is queried by that
 						// name, or by the IP itself where it has none.
 						IPHostEntry hostent = GetHostEntryOrAddress(IpAddrRecipient);
@@ -1514,20 +1504,17 @@ namespace N3tShark
 					try
 					{
 						RARPPacket rarpPckt = new RARPPacket(byteMAC);
-						byte[] byteIPAddress = null;
 						// Waits up to 30 seconds for a RARP reply.
-						byteIPAddress = rarpPckt.SendRARP(new TimeSpan(0, 0, 30));
+						byte[] byteIPAddress = rarpPckt.SendRARP(new TimeSpan(0, 0, 30));
 						if(!rarpPckt.TimedOut)
 						{
 							// If the request did not time out but returned no address, the result
 							// box is left unchanged.
 							if(byteIPAddress != null)
 							{
-								byte[] bIP = rarpPckt.TargetIPAddress;
 								// The shown address comes from TargetIPAddress, not from the
 								// returned array.
-								IPAddress ipA = new IPAddress(bIP);
-								UpdateIPSearchRARPResult(ipA.ToString());
+								UpdateIPSearchRARPResult(new IPAddress(rarpPckt.TargetIPAddress).ToString());
 							}
 						}
 						else
