@@ -1221,11 +1221,11 @@ namespace N3tShark
 
 		private void cmbMACSearchMode_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Case 0 and 1 match the combo items and the MACSearchMode values. Only the remote
-			// mode needs credentials, so the credential fields are enabled only for index 1.
+			// The combo items follow the MACSearchMode values. Only the remote mode needs
+			// credentials, so the credential fields are enabled only for it.
 			switch (cmbMACSearchMode.SelectedIndex)
 			{
-				case 0 :
+				case (int)MACSearchMode.ARPRequest :
 					lblDomain.Enabled = false;
 					lblDsrMACSearchUsername.Enabled = false;
 					lblDsrMACSearchPassword.Enabled = false;
@@ -1233,7 +1233,7 @@ namespace N3tShark
 					txtMACSearchUsername.Enabled = false;
 					txtMACSearchPassword.Enabled = false;
 					break;
-				case 1 :
+				case (int)MACSearchMode.RemoteDesktopConnection :
 					lblDomain.Enabled = true;
 					lblDsrMACSearchUsername.Enabled = true;
 					lblDsrMACSearchPassword.Enabled = true;
