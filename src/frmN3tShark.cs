@@ -655,7 +655,7 @@ namespace N3tShark
 				// tells us which address sits at that hop, but not a useful round trip time to
 				// that hop.
 				PingReply pngReply = pingSender.Send(hostTraceroute.HostName, myRequest.timeout, buffer, new PingOptions(ittl, false));
-				PingReply pngSendSend = null;
+				PingReply pngReplyHop = null;
 
 				sTrace = ittl.ToString();
 				if (pngReply != null)
@@ -666,7 +666,7 @@ namespace N3tShark
 						// A second ping goes straight to the hop's address with the full TTL, so
 						// its round trip time and buffer describe that router. The error count is
 						// reset because a hop answered.
-						pngSendSend = pingSender2.Send(pngReply.Address.ToString(), myRequest.timeout, buffer, new PingOptions(myRequest.timeToLiveMax, false));
+						pngReplyHop = pingSender2.Send(pngReply.Address.ToString(), myRequest.timeout, buffer, new PingOptions(myRequest.timeToLiveMax, false));
 						iErrCount = 0;
 					}
 					else
@@ -675,16 +675,16 @@ namespace N3tShark
 						// pinged again; before any hop has answered, the probe's own reply is
 						// written, as timed out. The count of consecutive failures goes up. Five
 						// such failures in a row end the trace.
-						pngSendSend = pingReplyHost != null ? pingSender2.Send(pingReplyHost.Address.ToString(), myRequest.timeout, buffer, new PingOptions(myRequest.timeToLiveMax, false)) : pngReply;
+						pngReplyHop = pingReplyHost != null ? pingSender2.Send(pingReplyHost.Address.ToString(), myRequest.timeout, buffer, new PingOptions(myRequest.timeToLiveMax, false)) : pngReply;
 						iErrCount++;
 					}
 
-					if (pngSendSend.Status != IPStatus.TimedOut)
+					if (pngReplyHop.Status != IPStatus.TimedOut)
 					{
-						sTrace += "\t" + pngSendSend.RoundtripTime.ToString() + GUIms2 + "\t" + pngSendSend.Address;
+						sTrace += "\t" + pngReplyHop.RoundtripTime.ToString() + GUIms2 + "\t" + pngReplyHop.Address;
 						try
 						{
-							sTrace += "\t" + Dns.GetHostEntry(pngSendSend.Address).HostName;
+							sTrace += "\t" + Dns.GetHostEntry(pngReplyHop.Address).HostName;
 						}
 						catch
 						{
@@ -725,7 +725,7 @@ namespace N3tShark
 					// The hex dump is taken from the direct ping, not from the TTL probe.
 					if (chkVerboseTraceroute.Checked)
 					{
-						BytesFormatter bf = new BytesFormatter(pngSendSend.Buffer);
+						BytesFormatter bf = new BytesFormatter(pngReplyHop.Buffer);
 						UpdateTraceroutePrompt(bf.ToFormattedString());
 					}
 				}
@@ -1437,9 +1437,9 @@ namespace N3tShark
 		{
 			if(this.InvokeRequired)
 			{
-				UpdateTextBoxDelegate dlgUpdtMACInfoRes = new UpdateTextBoxDelegate(UpdateIPInfoWhoisResult);
+				UpdateTextBoxDelegate dlgUpdtWhoisRes = new UpdateTextBoxDelegate(UpdateIPInfoWhoisResult);
 				object[] args = {sWhoisResult};
-				this.Invoke(dlgUpdtMACInfoRes, args);
+				this.Invoke(dlgUpdtWhoisRes, args);
 			}
 			else
 			{
@@ -1542,9 +1542,9 @@ namespace N3tShark
 		{
 			if(this.InvokeRequired)
 			{
-				UpdateTextBoxDelegate dlgUpdtMACInfoRes = new UpdateTextBoxDelegate(UpdateIPSearchRARPResult);
+				UpdateTextBoxDelegate dlgUpdtRARPRes = new UpdateTextBoxDelegate(UpdateIPSearchRARPResult);
 				object[] args = {sRARPResult};
-				this.Invoke(dlgUpdtMACInfoRes, args);
+				this.Invoke(dlgUpdtRARPRes, args);
 			}
 			else
 			{
