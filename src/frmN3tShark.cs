@@ -183,18 +183,18 @@ namespace N3tShark
 						}
 						catch(SocketException soe)
 						{
-							MessageBox.Show(GUIErrSocket + soe.Message);
+							ShowMessage(GUIErrSocket + soe.Message);
 						}
 						
 					}
 					else
 					{
-						MessageBox.Show(GUIErrIncorrIPAddr);
+						ShowMessage(GUIErrIncorrIPAddr);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoIPToPing);
+					ShowMessage(GUIErrNoIPToPing);
 				}
 			}
 			else
@@ -246,17 +246,17 @@ namespace N3tShark
 						}
 						else
 						{
-							MessageBox.Show(GUIErrInvalidHostname);
+							ShowMessage(GUIErrInvalidHostname);
 						}
 					}
 					catch(SocketException soe)
 					{
-						MessageBox.Show(GUIErrSocket + soe.Message);
+						ShowMessage(GUIErrSocket + soe.Message);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoHostnameToPing);
+					ShowMessage(GUIErrNoHostnameToPing);
 				}
 			}
 		}
@@ -498,18 +498,18 @@ namespace N3tShark
 						}
 						catch(SocketException soe)
 						{
-							MessageBox.Show(GUIErrSocket + soe.Message);
+							ShowMessage(GUIErrSocket + soe.Message);
 						}
 				
 					}
 					else
 					{
-						MessageBox.Show(GUIErrIncorrIPAddr);
+						ShowMessage(GUIErrIncorrIPAddr);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoIPToTrace);
+					ShowMessage(GUIErrNoIPToTrace);
 				}
 			}
 			else
@@ -528,17 +528,17 @@ namespace N3tShark
 						}
 						else
 						{
-							MessageBox.Show(GUIErrInvalidHostname);
+							ShowMessage(GUIErrInvalidHostname);
 						}
 					}
 					catch(SocketException soe)
 					{
-						MessageBox.Show(GUIErrSocket + soe.Message);
+						ShowMessage(GUIErrSocket + soe.Message);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoHostnameToTrace);
+					ShowMessage(GUIErrNoHostnameToTrace);
 				}
 			}
 		}
@@ -980,12 +980,12 @@ namespace N3tShark
 					}
 					else
 					{
-						MessageBox.Show(GUIErrIncorrIPAddr);
+						ShowMessage(GUIErrIncorrIPAddr);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUINoIPtoSrchMac);
+					ShowMessage(GUINoIPtoSrchMac);
 				}
 			}
 			else
@@ -1005,17 +1005,17 @@ namespace N3tShark
 						}
 						else
 						{
-							MessageBox.Show(GUIErrInvalidHostname);
+							ShowMessage(GUIErrInvalidHostname);
 						}
 					}
 					catch(SocketException soe)
 					{
-						MessageBox.Show(GUIErrSocket + soe.Message);
+						ShowMessage(GUIErrSocket + soe.Message);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoHostnameToSrchMac);
+					ShowMessage(GUIErrNoHostnameToSrchMac);
 				}
 			}
 		}
@@ -1038,12 +1038,12 @@ namespace N3tShark
 					}
 					else
 					{
-						MessageBox.Show(GUIErrIncorrIPAddr);
+						ShowMessage(GUIErrIncorrIPAddr);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUINoIPtoSrchMac);
+					ShowMessage(GUINoIPtoSrchMac);
 				}
 			}
 			else
@@ -1061,17 +1061,17 @@ namespace N3tShark
 						}
 						else
 						{
-							MessageBox.Show(GUIErrInvalidHostname);
+							ShowMessage(GUIErrInvalidHostname);
 						}
 					}
 					catch(SocketException soe)
 					{
-						MessageBox.Show(GUIErrSocket + soe.Message);
+						ShowMessage(GUIErrSocket + soe.Message);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoHostnameToSrchMac);
+					ShowMessage(GUIErrNoHostnameToSrchMac);
 				}
 			}
 		}
@@ -1113,7 +1113,7 @@ namespace N3tShark
 			{
 				// On any WMI failure the message is shown and an empty result is returned. This
 				// clears the result box.
-				MessageBox.Show(ex.Message);
+				ShowMessage(ex.Message);
 			}
 
 			return sMAC;
@@ -1282,12 +1282,12 @@ namespace N3tShark
 				}
 				else
 				{
-					MessageBox.Show(GUIErrIncorMac, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					ShowMessage(GUIErrIncorMac, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 			else
 			{
-				MessageBox.Show(GUIErrNoMacEntered, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				ShowMessage(GUIErrNoMacEntered, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 		
@@ -1336,21 +1336,21 @@ namespace N3tShark
 					try
 					{
 						WakeOnLan.WakeUp(byteMAC);
-						MessageBox.Show(GUIWOLANpacketsent, GUISuccess, MessageBoxButtons.OK, MessageBoxIcon.Information);
+						ShowMessage(GUIWOLANpacketsent, GUISuccess, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
 					catch(SocketException soe)
 					{
-						MessageBox.Show(GUIErrSocket + soe.Message, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						ShowMessage(GUIErrSocket + soe.Message, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrIncorMac, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					ShowMessage(GUIErrIncorMac, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 			else
 			{
-				MessageBox.Show(GUINoMacEneredToWakeupPC, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				ShowMessage(GUINoMacEneredToWakeupPC, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 		#endregion
@@ -1387,12 +1387,12 @@ namespace N3tShark
 					}
 					else
 					{
-						MessageBox.Show(GUIErrIncorrIPAddr, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+						ShowMessage(GUIErrIncorrIPAddr, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoIPToRunWhois, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					ShowMessage(GUIErrNoIPToRunWhois, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 			else
@@ -1411,17 +1411,17 @@ namespace N3tShark
 						}
 						else
 						{
-							MessageBox.Show(GUIErrInvalidHostname);
+							ShowMessage(GUIErrInvalidHostname);
 						}
 					}
 					catch(SocketException soe)
 					{
-						MessageBox.Show(GUIErrSocket + soe.Message);
+						ShowMessage(GUIErrSocket + soe.Message);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrNoHostnameToRunWhoIs, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					ShowMessage(GUIErrNoHostnameToRunWhoIs, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 		}
@@ -1524,17 +1524,17 @@ namespace N3tShark
 					}
 					catch(Exception exc)
 					{
-						MessageBox.Show(exc.Message);
+						ShowMessage(exc.Message);
 					}
 				}
 				else
 				{
-					MessageBox.Show(GUIErrIncorMac, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					ShowMessage(GUIErrIncorMac, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 			else
 			{
-				MessageBox.Show(GUIErrNoMacToSrchRelatedIP, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				ShowMessage(GUIErrNoMacToSrchRelatedIP, GUIError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 		
@@ -1552,6 +1552,29 @@ namespace N3tShark
 			}
 		}
 		#endregion
+
+		private delegate void ShowMessageDelegate(string sText, string sCaption, MessageBoxButtons mbbButtons, MessageBoxIcon mbiIcon);
+
+		/// <summary>
+		/// Show a message box on the UI thread. Invoke blocks the calling thread until the box is closed.
+		/// </summary>
+		/// <param name="sText">Text of the box</param>
+		/// <param name="sCaption">Caption of the box</param>
+		/// <param name="mbbButtons">Buttons of the box</param>
+		/// <param name="mbiIcon">Icon of the box</param>
+		private void ShowMessage(string sText, string sCaption = "", MessageBoxButtons mbbButtons = MessageBoxButtons.OK, MessageBoxIcon mbiIcon = MessageBoxIcon.None)
+		{
+			if(this.InvokeRequired)
+			{
+				ShowMessageDelegate dlgShowMsg = new ShowMessageDelegate(ShowMessage);
+				object[] args = {sText, sCaption, mbbButtons, mbiIcon};
+				this.Invoke(dlgShowMsg, args);
+			}
+			else
+			{
+				MessageBox.Show(sText, sCaption, mbbButtons, mbiIcon);
+			}
+		}
 
 		/// <summary>
 		/// Runs at load and again whenever the language manager switches language. Several controls
